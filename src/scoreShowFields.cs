@@ -1,0 +1,4 @@
+public partial class scoreShow {
+	public int div;
+	public int b;
+}
