@@ -7,6 +7,6 @@ public partial class scoreShow : MonoBehaviour {
 	/// Keeps one digit of sco, the one just below div: div 100 and sco 1234 give 3.
 	/// </summary>
 	public void Score (int sco){
-		b = (int)Mathf.Floor(sco % div/(div/10));
+		b = sco % div/(div/10);
 	}
 }

@@ -24,11 +24,6 @@ public static class Application {
 		Console.WriteLine("OpenURL " + url);
 	}
 }
-public static class Mathf {
-	public static float Floor (float f){
-		return MathF.Floor(f);
-	}
-}
 public class MonoBehaviour {
 	public GameObject gameObject;
 }
